@@ -2,14 +2,13 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using SystemLayout;
-using DevExpress.XtraEditors.DXErrorProvider;
+using static PLOG4.SystemLayout;
 using DevExpress.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Data;
-using exGuard;
+using static PLOG4.exGuard;
 using DevExpress.XtraEditors;
 
 namespace PLOG4
@@ -105,9 +104,9 @@ namespace PLOG4
             
             // A sensor slot of type NONE gets a disabled button, so its state colour is not
             // meaningful.
-            this.btnSensorA.Enabled = Set.SensorTypeA != Settings.eSensorType.NONE;
-            this.btnSensorB.Enabled = Set.SensorTypeB != Settings.eSensorType.NONE;
-            this.btnSensorC.Enabled = Set.SensorTypeC != Settings.eSensorType.NONE;
+            this.btnSensorA.Enabled = Set.SensorTypeA != Settings.eSensorType.none;
+            this.btnSensorB.Enabled = Set.SensorTypeB != Settings.eSensorType.none;
+            this.btnSensorC.Enabled = Set.SensorTypeC != Settings.eSensorType.none;
         }
 
         /// <summary>
@@ -163,7 +162,7 @@ namespace PLOG4
 
         private String getSensorTypeString(exGuard.Settings.eSensorType Type)
         {
-            if (Type == Settings.eSensorType.NONE)
+            if (Type == Settings.eSensorType.none)
                 return "-";
             else
                 return Type.ToString();

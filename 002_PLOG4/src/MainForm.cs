@@ -1,11 +1,7 @@
 using DevExpress.Utils;
-using DevExpress.Utils.Drawing.Helpers;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Docking2010.Views.Widget;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
-using exCOM;
-using exCOM.exMessage.exSensor;
 using System;
 using System.IO;
 using System.Windows.Forms;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using exGuard;
+using static PLOG4.exGuard;
 
 namespace PLOG4;
 

@@ -1,6 +1,6 @@
 using DevExpress.XtraEditors;
-using exGuard;
-using exGuard.Info;
+using static PLOG4.exGuard;
+using static PLOG4.exGuard.Info;
 using System;
 
 namespace PLOG4
