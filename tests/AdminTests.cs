@@ -45,7 +45,9 @@ namespace Tests
             t.Tick += (s, e) =>
             {
                 Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal);
-                if (f == null || text != null) return;
+                if (f == null) return;
+                // A dialog that act left open is closed, so a failing test does not hang.
+                if (text != null) { f.Close(); return; }
                 text = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) ?? f.Text;
                 act(f);
             };
@@ -55,9 +57,10 @@ namespace Tests
             return text;
         }
 
-        // Clicks the digit keys of a KeyPad or EnterPin form, then its OK.
+        // Clicks the digit keys of a KeyPad or EnterPin form (which first shows them), then its OK.
         internal static void typePin(Form f, string pin)
         {
+            (all(f).FirstOrDefault(c => c.Name == "btnShowKeys") as SimpleButton)?.PerformClick();
             foreach (char c in pin)
                 all(f).OfType<SimpleButton>().First(b => (b.Tag as string) == c.ToString()).PerformClick();
             find<SimpleButton>(f, "btnOk").PerformClick();
@@ -140,8 +143,8 @@ namespace Tests
             answer(k => typePin(k, "333333"), find<SimpleButton>(p, "btnUserPin").PerformClick);
             answer(k => typePin(k, "444444"), find<SimpleButton>(p, "btnAdminPin").PerformClick);
 
-            Assert.Equal(new[] { PINLevel.Standard, PINLevel.Administrator, PINLevel.Basic, PINLevel.Basic },
-                new[] { "333333", "444444", "111111", "222222" }.Select(enterPin));
+            Assert.Equal(new[] { "Standard", "Administrator", "Basic", "Basic" },
+                new[] { "333333", "444444", "111111", "222222" }.Select(pin => enterPin(pin).ToString()));
             f.Close();
         }
 
@@ -181,16 +184,17 @@ namespace Tests
             answer(d => d.DialogResult = DialogResult.Yes, find<SimpleButton>(p, "btnRemoveActivation").PerformClick);
             Assert.Equal("", S.ActivationCode);
 
+            // Close and Exit, as their buttons do once the panel sits in the (not shown) main form.
             find<ButtonEdit>(p, "btnEditReportTemplate").Text = "/tmp/other.xlsx";
             mf.addPanel(p);
-            find<SimpleButton>(p, "btnOk").PerformClick();
+            call(p, "btnOk_Click", null, EventArgs.Empty);
             Assert.Equal(("/tmp/other.xlsx", false), (S.ReportTemplate, mf.Controls.Contains(p)));
             S.ReportTemplate = "";
             S.Save();
 
             var other = new Form();
             other.Show();
-            find<SimpleButton>(p, "btnExitApp").PerformClick();
+            call(p, "btnExitApp_Click", null, EventArgs.Empty);
             Application.DoEvents();
             Assert.True(other.IsDisposed);
         }

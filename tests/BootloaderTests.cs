@@ -45,18 +45,17 @@ namespace Tests {
             return (T)field(Form, Name);
         }
 
-        // Clicks; a timer answers the modal dialog the handler may open, from inside its message loop:
-        // by default it keeps a message box's text in Shown and closes it.
+        // Clicks; a timer answers the modal dialogs the handler opens, from inside their message loop:
+        // Answer takes the file dialog, a message box's text is kept in Shown and the box closed.
         void click(string Handler, Action<Form> Answer = null) {
             using (var T = new System.Windows.Forms.Timer { Interval = 100 }) {
                 T.Tick += (s, e) => {
-                    Form Dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Form && f.Visible);
-                    if (Dlg != null) {
-                        T.Stop();
-                        (Answer ?? (d => {
-                            Shown = (string)field(d, "msgbox_text");
-                            d.Close();
-                        }))(Dlg);
+                    Form Dlg = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != Form && f.Visible);
+                    if (Dlg != null && Dlg.GetType().Name != "MessageBoxForm") {
+                        Answer(Dlg);
+                    } else if (Dlg != null) {
+                        Shown = (string)field(Dlg, "msgbox_text");
+                        Dlg.Close();
                     }
                 };
                 T.Start();
@@ -80,7 +79,7 @@ namespace Tests {
         }
 
         static string rec(int Type, int Address, params byte[] Data) {
-            int Sum = Data.Length + (Address >> 8) + Address + Type + Data.Sum(b => b);
+            int Sum = Data.Length + (Address >> 8) + (Address & 0xFF) + Type + Data.Sum(b => b);
             return ":" + Data.Length.ToString("X2") + Address.ToString("X4") + Type.ToString("X2")
                 + string.Concat(Data.Select(b => b.ToString("X2"))) + (-Sum & 0xFF).ToString("X2");
         }
@@ -109,6 +108,7 @@ namespace Tests {
         [Fact]
         public void FileButtonsFillPaths() {
             var Dlg = get<OpenFileDialog>("openFileDlg");
+            Dlg.InitialDirectory = Dir;
             foreach (var (Handler, Box, Ext) in new[] { ("btnOpenMainHexFile_Click_1", "txtMainProcHexFile", "Z4"),
                     ("btnOpenSafetyHexFile_Click", "txtSafetyProcHexFile", "Z3") }) {
                 string Path = hexFile("fw." + Ext);
@@ -149,6 +149,7 @@ namespace Tests {
             get<CheckBox>("checkProgSafety").Checked = false;
             click("btnProgramAll_Click");
             Assert.Contains("# An exception occured: Record " + Bad + " refused: ERR checksum", get<TextBox>("txtInfo").Text);
+            Assert.DoesNotContain("successfully", get<TextBox>("txtInfo").Text);
         }
     }
 }

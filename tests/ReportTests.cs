@@ -19,8 +19,11 @@ namespace Tests
         static PanelReport open(SimBridge sim, string dir)
         {
             Settings.Default.PortName = sim.Port;
+            Settings.Default.DevAdr = 1;
             Settings.Default.ProtocolPath = dir;
-            Settings.Default.ReportTemplate = "";
+            // The shipped template beside the tests: xunit runs a shadow copy of PLOG4.exe, so the
+            // default (empty setting: beside the exe) would look in the copy's folder.
+            Settings.Default.ReportTemplate = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Utils.DefaultTemplateName);
             var mf = new MainForm();
             mf.SysDesc = SystemLayout.loadFromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DefaultLayout.json"));
             // Item i is pre-checked when the device address is i+1: the first layout cell, unit 1.
@@ -41,6 +44,7 @@ namespace Tests
             {
                 var p = open(sim, dir);
                 var f = host(p);
+                find<CheckEdit>(p, "checkActStatus").Checked = true;
                 var generate = find<SimpleButton>(p, "btnGenerateReport");
                 string error = answer(d => d.Close(), () => { generate.PerformClick(); pump(() => generate.Visible); });
                 f.Close();

@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -14,52 +12,22 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Reflection and dialog helpers for the sensor and actuator page tests.</summary>
+    /// <summary>Reflection helpers for the sensor and actuator page tests (more in AdminTests).</summary>
     static class Ui
     {
-        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-
-        public static T get<T>(object o, string name) { return (T)o.GetType().GetField(name, Any).GetValue(o); }
-
-        public static object call(object o, string name, params object[] args) { return o.GetType().GetMethod(name, Any).Invoke(o, args); }
+        public static T get<T>(object o, string name) { return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o); }
 
         /// <summary>Runs a click handler (the button may sit on a hidden tab page).</summary>
-        public static void click(object o, string handler) { call(o, handler, null, EventArgs.Empty); }
-
-        public static void pump(Func<bool> done, int ms = 20000)
-        {
-            var sw = Stopwatch.StartNew();
-            while (!done() && sw.ElapsedMilliseconds < ms)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
-        }
-
-        /// <summary>Runs act; each modal dialog it opens is handed to answer, from a UI timer.</summary>
-        public static void withDialogs(Action act, Action<Form> answer)
-        {
-            var t = new Timer { Interval = 200 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    answer(f);
-            };
-            t.Start();
-            try { act(); }
-            finally { t.Dispose(); }
-        }
+        public static void click(object o, string handler) { AdminTests.call(o, handler, null, EventArgs.Empty); }
 
         /// <summary>Answers Mono's file dialog form with a file name.</summary>
         public static void saveAs(Form f, string file)
         {
-            object dlg = f.GetType().GetField("owner", Any).GetValue(f);
+            const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Instance;
+            object dlg = get<object>(f, "owner");
             ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(dlg)).Text = file;
             ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(dlg)).PerformClick();
         }
-
-        /// <summary>Mono's MessageBox form keeps its text in this field.</summary>
-        public static string messageText(Form f) { return (string)f.GetType().GetField("msgbox_text", Any)?.GetValue(f); }
     }
 
     public class SensorFixture : IDisposable
@@ -107,13 +75,13 @@ namespace Tests
             var pA = new PanelPXD(Dev, MF, 0);
             Assert.Equal((true, false, true), (Ui.get<XtraTabPage>(pA, "pageSettingsLegacy").PageVisible, Ui.get<XtraTabPage>(pA, "pageSettingsNew").PageVisible, pA.LegacyFirmware));
             Assert.Equal("Sensor A: Serial Number 74565, Firmware V1.50", Ui.get<LabelControl>(pA, "labPXDInfo").Text);
-            Assert.Equal((120m, 100m, 60m), (Ui.get<SpinEdit>(pA, "spinDPdyn").Value, Ui.get<SpinEdit>(pA, "spinDTdyn").Value, Ui.get<SpinEdit>(pA, "spinPstat_L").Value));
+            Assert.Equal((120m, 100m, 60), (Ui.get<SpinEdit>(pA, "spinDPdyn").Value, Ui.get<SpinEdit>(pA, "spinDTdyn").Value, pA.PStat));
             Ui.click(pA, "btnEdit_Click");
             Assert.False(Ui.get<SpinEdit>(pA, "spinDPdyn").ReadOnly);
             Ui.get<SpinEdit>(pA, "spinDPdyn").Value = 130;
-            Ui.get<SpinEdit>(pA, "spinPstat_L").Value = 70;
+            Ui.get<SpinEdit>(pA, "spinPstat_L").Value = 1250;
             Ui.click(pA, "btnStore_Click");
-            Assert.Equal(new ushort[] { 3, 130, 50, 70 }, readSettings(0).Data.Skip(4).Take(4));
+            Assert.Equal(new ushort[] { 3, 130, 50, 1250 }, readSettings(0).Data.Skip(4).Take(4));
 
             var pB = new PanelPXD(Dev, MF, 1);
             Assert.Equal((false, true), (Ui.get<XtraTabPage>(pB, "pageSettingsLegacy").PageVisible, Ui.get<XtraTabPage>(pB, "pageSettingsNew").PageVisible));
@@ -136,20 +104,21 @@ namespace Tests
             Ui.get<XtraTabControl>(p, "tabControlPXD").SelectedTabPageIndex = 6;
             var start = Ui.get<SimpleButton>(p, "btnStartStop");
             Ui.click(p, "btnStartStop_Click");
-            Ui.pump(() => points(p, "chartRT").Count >= 3);
+            AdminTests.pump(() => points(p, "chartRT").Count >= 3);
             Assert.InRange(points(p, "chartRT").Last().Pressure, 950, 1050);
             Assert.StartsWith("Comm sucess: ", Ui.get<LabelControl>(p, "labException").Text);
             Assert.False(Ui.get<SimpleButton>(p, "btnClose").Enabled);
             Ui.click(p, "btnStartStop_Click");
-            Ui.pump(() => start.Text == "Start");
+            AdminTests.pump(() => start.Text == "Start");
             Assert.True(Ui.get<SimpleButton>(p, "btnClose").Enabled);
 
             string file = Path.Combine(Path.GetTempPath(), "act-rtp.txt");
             File.Delete(file);
-            Ui.withDialogs(() => Ui.click(p, "btnLog_Click"), f => Ui.saveAs(f, file));
-            Ui.pump(() => points(p, "chartRT").Count >= 2);
+            Ui.get<SaveFileDialog>(p, "saveLog").InitialDirectory = Path.GetTempPath();   // Mono's dialog refuses a missing folder
+            AdminTests.answer(f => Ui.saveAs(f, file), () => Ui.click(p, "btnLog_Click"));
+            AdminTests.pump(() => points(p, "chartRT").Count >= 2);
             Ui.click(p, "btnStartStop_Click");
-            Ui.pump(() => start.Text == "Start");
+            AdminTests.pump(() => start.Text == "Start");
             string[] lines = File.ReadAllLines(file);
             Assert.StartsWith("Start: ", lines[0]);
             Assert.Equal("Seconds\tPressure\tPmin\tPmax\tI(dP/dT)", lines[1]);
@@ -180,13 +149,12 @@ namespace Tests
             var p = new PanelPXD(Dev, MF, 0);
             Ui.click(p, "btnEdit_Click");
             int shown = -1;
-            Ui.withDialogs(() => Ui.click(p, "btnLPFilter_Click"), f =>
+            AdminTests.answer(f =>
             {
-                var lp = (LPFilter)f;
-                shown = lp.getLowPassVal();
-                lp.setLowPassVal(9);
-                Ui.get<SimpleButton>(lp, "btnOk").PerformClick();
-            });
+                shown = ((LPFilter)f).getLowPassVal();
+                ((LPFilter)f).setLowPassVal(9);
+                Ui.get<SimpleButton>(f, "btnOk").PerformClick();
+            }, () => Ui.click(p, "btnLPFilter_Click"));
             Dev.connect();
             Assert.Equal((5, 9), (shown, Dev.readPxdLowPassFilterValue(0)));
             Dev.disconnect();
@@ -194,7 +162,7 @@ namespace Tests
             Ui.click(p, "btnCalibration_Click");
             Assert.Equal(74565u, ((PxdCalibration)Ui.get<PropertyGrid>(p, "propertyGrid").SelectedObject).SN);
 
-            Ui.withDialogs(() => Ui.click(p, "btnErase_Click"), f => f.DialogResult = DialogResult.Yes);
+            AdminTests.answer(f => f.DialogResult = DialogResult.Yes, () => Ui.click(p, "btnErase_Click"));
             Assert.All(new[] { "pageAlarm1", "pageAlarm2", "pageAlarm3", "pageAlarm4" }, n => Assert.EndsWith("n/a", Ui.get<XtraTabPage>(p, n).Text));
             Assert.Equal(0xFFFF, readSettings(0).Data[8]);
         }
@@ -218,26 +186,26 @@ namespace Tests
             try { p = new PanelPXD(Dev, MF, 0); }
             finally { Settings.Default.PortName = F.Sim.Port; }
 
-            ushort[] legacy = { 0x5A44, 1, 5, 150, 3, 20, 50, 400, 7, 0xFFFF, 0, 0xFFFF };
-            Ui.call(p, "setData", new Telegram(1, 90, legacy), 1);
+            ushort[] legacy = { 0x5A44, 1, 5, 150, 3, 20, 50, 1200, 7, 0xFFFF, 0, 0xFFFF };
+            AdminTests.call(p, "setData", new Telegram(1, 90, legacy), 1);
             Assert.Equal("Sensor B: Serial Number 65541, Firmware V1.50", Ui.get<LabelControl>(p, "labPXDInfo").Text);
-            Assert.Equal((true, 2, 100, 400), (p.LegacyFirmware, Ui.get<ComboBoxEdit>(p, "comboBaseClock_L").SelectedIndex, p.TDyn, p.PStat));
+            Assert.Equal((true, 2, 100, 1200), (p.LegacyFirmware, Ui.get<ComboBoxEdit>(p, "comboBaseClock_L").SelectedIndex, p.TDyn, p.PStat));
             Assert.Equal((true, true, false), (Ui.get<XtraTabPage>(p, "pageAlarm1").Text.EndsWith(": 7"), Ui.get<XtraTabPage>(p, "pageAlarm2").Text.EndsWith("n/a"), Ui.get<XtraTabPage>(p, "pageAlarm3").Text.EndsWith("n/a")));
-            Assert.Equal(new[] { 3, 20, 50, 400, 1800, 300 }, (int[])Ui.call(p, "getLegacySettings"));
+            Assert.Equal(new[] { 3, 20, 50, 1200, 1800, 300 }, (int[])AdminTests.call(p, "getLegacySettings"));
 
-            ushort[] fresh = { 0x5A44, 0, 9, 215, 7, 0x1009, 12, 300, 0, 0, 0, 0 };
-            Ui.call(p, "setData", new Telegram(1, 90, fresh), 0);
+            ushort[] fresh = { 0x5A44, 0, 9, 215, 7, 0x1009, 120, 900, 0, 0, 0, 0 };
+            AdminTests.call(p, "setData", new Telegram(1, 90, fresh), 0);
             Assert.Equal((false, 3, 2, 2), (p.LegacyFirmware, Ui.get<ComboBoxEdit>(p, "comboBaseClock").SelectedIndex, Ui.get<ComboBoxEdit>(p, "comboPBase").SelectedIndex, Ui.get<ComboBoxEdit>(p, "comboPPeak").SelectedIndex));
-            Assert.Equal(new[] { 7, 0x1009, 12, 300, 1800, 300 }, (int[])Ui.call(p, "getNewSettings"));
+            Assert.Equal(new[] { 7, 0x1009, 120, 900, 1800, 300 }, (int[])AdminTests.call(p, "getNewSettings"));
             Ui.get<ComboBoxEdit>(p, "comboPBase").SelectedIndex = 3;   // the "<error>" item
-            Assert.IsType<IndexOutOfRangeException>(Assert.Throws<TargetInvocationException>(() => Ui.call(p, "getNewSettings")).InnerException);
+            Assert.IsType<IndexOutOfRangeException>(Assert.Throws<TargetInvocationException>(() => AdminTests.call(p, "getNewSettings")).InnerException);
 
             Ui.get<SpinEdit>(p, "spinDTdyn").Value = 30;
-            Assert.Equal(new[] { 60, 30, 15, 7 }, new[] { 0, 1, 3, 7 }.Select(c => (int)Ui.call(p, "getDeltaT", c)));
-            Assert.Equal(new[] { 0, 1, 3, 7 }, new[] { 0, 1, 2, 3 }.Select(i => (int)Ui.call(p, "getBaseClock", i)));
-            Assert.Throws<TargetInvocationException>(() => Ui.call(p, "getBaseClock", 4));
-            Assert.Throws<TargetInvocationException>(() => Ui.call(p, "getDeltaT", 2));
-            Assert.Equal((4, 3, 4, 3), ((int)Ui.call(p, "getIndexBaseClock", 2), (int)Ui.call(p, "getIndexPBase", 2), (int)Ui.call(p, "getIndexPPeak", 5), (int)Ui.call(p, "getIndexPPeak", 255)));
+            Assert.Equal(new[] { 60, 30, 15, 7 }, new[] { 0, 1, 3, 7 }.Select(c => (int)AdminTests.call(p, "getDeltaT", c)));
+            Assert.Equal(new[] { 0, 1, 3, 7 }, new[] { 0, 1, 2, 3 }.Select(i => (int)AdminTests.call(p, "getBaseClock", i)));
+            Assert.Throws<TargetInvocationException>(() => AdminTests.call(p, "getBaseClock", 4));
+            Assert.Throws<TargetInvocationException>(() => AdminTests.call(p, "getDeltaT", 2));
+            Assert.Equal((4, 3, 4, 3), ((int)AdminTests.call(p, "getIndexBaseClock", 2), (int)AdminTests.call(p, "getIndexPBase", 2), (int)AdminTests.call(p, "getIndexPPeak", 5), (int)AdminTests.call(p, "getIndexPPeak", 255)));
         }
     }
 }

@@ -143,7 +143,8 @@ namespace ZB16_Bootloader {
                 addInfo(String.Format("Programming {0}: OK", ProcessorName[Sel]));
             }
             catch (Exception Ex) {
-                addException(Ex);
+                // Passed on, so Program all reports it and does not end with the success line.
+                throw;
             }
         }
 

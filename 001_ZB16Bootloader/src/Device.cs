@@ -19,7 +19,8 @@ namespace ZB16_Bootloader {
             Port.Close();
         }
 
-        // Bootloader sends the end-of-file record on close and on exit, so a closed port sends nothing.
+        // Bootloader sends the end-of-file record also when its window closes, though the port may never
+        // have been opened or be closed already; then nothing is sent.
         public void writeRecordNoAnswer(string Record) {
             if (Port.IsOpen) {
                 Port.Write(Record);

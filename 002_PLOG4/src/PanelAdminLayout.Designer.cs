@@ -90,10 +90,10 @@ namespace PLOG4
             // 
             // labStatus
             // 
-            this.labStatus.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.labStatus.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.labStatus.Location = new System.Drawing.Point(441, 13);
             this.labStatus.Name = "labStatus";
-            this.labStatus.Size = new System.Drawing.Size(0, 13);
+            this.labStatus.Size = new System.Drawing.Size(186, 13);
             this.labStatus.TabIndex = 2;
             // 
             // gridCells

@@ -45,7 +45,7 @@ namespace PLOG4
             // 
             this.labStatus.Location = new System.Drawing.Point(30, 190);
             this.labStatus.Name = "labStatus";
-            this.labStatus.Size = new System.Drawing.Size(0, 13);
+            this.labStatus.Size = new System.Drawing.Size(400, 20);
             this.labStatus.TabIndex = 2;
             // 
             // btnClose

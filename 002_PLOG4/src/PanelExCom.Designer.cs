@@ -110,7 +110,7 @@ namespace PLOG4
             this.labResult.Appearance.Options.UseForeColor = true;
             this.labResult.Location = new System.Drawing.Point(30, 330);
             this.labResult.Name = "labResult";
-            this.labResult.Size = new System.Drawing.Size(0, 13);
+            this.labResult.Size = new System.Drawing.Size(560, 20);
             this.labResult.TabIndex = 6;
             // 
             // btnClose

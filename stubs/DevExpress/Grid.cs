@@ -53,7 +53,7 @@ namespace DevExpress.XtraGrid
             IEnumerable<object> rows = source is IEnumerable list ? list.Cast<object>() : new object[0];
             foreach (var s in view.SortInfo)
             {
-                var p = TypeDescriptor.GetProperties(type)[s.Column.FieldName];
+                var p = TypeDescriptor.GetProperties(type)[s.Column.FieldName ?? ""];
                 if (p != null)
                     rows = s.SortOrder == ColumnSortOrder.Descending ? rows.OrderByDescending(r => p.GetValue(r)) : rows.OrderBy(r => p.GetValue(r));
             }

@@ -74,13 +74,23 @@ namespace DevExpress.Utils
 
     public class ImageCollectionStreamer { }
 
+    // The images come from the resources' stream, a blank placeholder here: each named index holds a blank image.
+    public class ImageCollectionImages : List<Image>
+    {
+        public void SetKeyName(int index, string name)
+        {
+            while (Count <= index)
+                Add(new Bitmap(1, 1));
+        }
+    }
+
     public class ImageCollection : Component, ISupportInitialize
     {
         public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
         public ImageCollectionStreamer ImageStream { get; set; }
         public Size ImageSize { get; set; }
-        public ImageList.ImageCollection Images { get; } = new ImageList().Images;
+        public ImageCollectionImages Images { get; } = new ImageCollectionImages();
         public void BeginInit() { }
         public void EndInit() { }
     }
