@@ -48,9 +48,10 @@ namespace Tests {
         // Clicks; a timer answers the modal dialogs the handler opens, from inside their message loop:
         // Answer takes the file dialog, a message box's text is kept in Shown and the box closed.
         void click(string Handler, Action<Form> Answer = null) {
+            var Before = Application.OpenForms.Cast<Form>().ToList();
             using (var T = new System.Windows.Forms.Timer { Interval = 100 }) {
                 T.Tick += (s, e) => {
-                    Form Dlg = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != Form && f.Visible);
+                    Form Dlg = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != Form && f.Visible && !Before.Contains(f));
                     if (Dlg != null && Dlg.GetType().Name != "MessageBoxForm") {
                         Answer(Dlg);
                     } else if (Dlg != null) {

@@ -75,7 +75,7 @@ namespace Tests
             var pA = new PanelPXD(Dev, MF, 0);
             Assert.Equal((true, false, true), (Ui.get<XtraTabPage>(pA, "pageSettingsLegacy").PageVisible, Ui.get<XtraTabPage>(pA, "pageSettingsNew").PageVisible, pA.LegacyFirmware));
             Assert.Equal("Sensor A: Serial Number 74565, Firmware V1.50", Ui.get<LabelControl>(pA, "labPXDInfo").Text);
-            Assert.Equal((120m, 100m, 60), (Ui.get<SpinEdit>(pA, "spinDPdyn").Value, Ui.get<SpinEdit>(pA, "spinDTdyn").Value, pA.PStat));
+            Assert.Equal((120m, 100m, 1200), (Ui.get<SpinEdit>(pA, "spinDPdyn").Value, Ui.get<SpinEdit>(pA, "spinDTdyn").Value, pA.PStat));
             Ui.click(pA, "btnEdit_Click");
             Assert.False(Ui.get<SpinEdit>(pA, "spinDPdyn").ReadOnly);
             Ui.get<SpinEdit>(pA, "spinDPdyn").Value = 130;

@@ -51,7 +51,7 @@ namespace PLOG4 {
 			PxdIndex = _PxdIndex;															//Index of PXD sensor like stored in device memory. 0=A, 1=B, 2=C, 3=D.
 																							//The order in channel listing is different and stored in DeviceSettings.Sensors[x].PxdIndex.
 			RTPlot = new PlotXY( chartRT, 0 );												//init plot for RT measurement
-			saveLog.InitialDirectory = Environment.SpecialFolder.Personal.ToString();       //for opening log as text file with saveLog
+			saveLog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);       //for opening log as text file with saveLog
 
 			// Runs before fillPanel, while the designer's default page (pageSettingsLegacy) is
 			// selected, so the edit controls start read-only.
