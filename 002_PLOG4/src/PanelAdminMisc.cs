@@ -463,7 +463,7 @@ namespace PLOG4
             this.checkMaximized.Properties.Caption = "maximized";
             this.checkMaximized.Size = new System.Drawing.Size(325, 44);
             this.checkMaximized.TabIndex = 29;
-            this.checkMaximized.Tag = "LID=3607";
+            this.checkMaximized.Tag = "LID=3614";
             this.checkMaximized.CheckedChanged += new EventHandler(this.checkMaximized_CheckedChanged);
             // 
             // labelControl1

@@ -192,10 +192,10 @@ namespace DevExpress.XtraEditors
             var o = Appearance.TextOptions;
             int h = o.HAlignment == HorzAlignment.Center ? 1 : o.HAlignment == HorzAlignment.Far ? 2 : 0;
             int v = o.VAlignment == VertAlignment.Center ? 1 : o.VAlignment == VertAlignment.Bottom ? 2 : 0;
-            var a = (ContentAlignment)(1 << (v * 4 + h));
-            if (TextAlign != a)
-                TextAlign = a;
-            base.OnPaint(e);
+            // Mono's Label draws no line taller than itself (a title in a low row); GDI+ clips it instead.
+            using (var f = new StringFormat { Alignment = (StringAlignment)h, LineAlignment = (StringAlignment)v })
+            using (var b = new SolidBrush(Enabled ? ForeColor : SystemColors.GrayText))
+                e.Graphics.DrawString(Text, Font, b, ClientRectangle, f);
         }
     }
 
