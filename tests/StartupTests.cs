@@ -170,6 +170,7 @@ namespace Tests
                 Assert.Equal(("Disarmed, locked", Color.Blue), (ctl(cells[0], "btnLineStatus").Text, ctl(cells[0], "btnLineStatus").BackColor));
                 Assert.Equal((Color.Lime, false), (ctl(cells[0], "btnSensorA").BackColor, ctl(cells[0], "btnSensorC").Enabled));
                 Assert.Equal(("A and B", "Cross fire: 2"), (ctl(cells[0], "labSensorConfig").Text, ctl(cells[0], "labCrossFire").Text));
+                Assert.Equal(("PXD", 0), (ctl(cells[0], "labSensTypeA").Text, get<TableLayoutPanel>(cells[0], "tableLayoutPanel5").GetPositionFromControl(ctl(cells[0], "labSensTypeA")).Column));
                 Button[] dmus = get<Button[]>(cells[0], "btnDMU");
                 Assert.Equal((Color.Blue, false), (dmus[0].BackColor, dmus[9].Enabled));
                 Assert.Equal(("Armed", Color.Lime), (ctl(cells[1], "btnLineStatus").Text, ctl(cells[1], "btnLineStatus").BackColor));

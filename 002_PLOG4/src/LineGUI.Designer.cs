@@ -289,8 +289,8 @@ namespace PLOG4
             this.tableLayoutPanel5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33333F));
             this.tableLayoutPanel5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33333F));
             this.tableLayoutPanel5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33333F));
-            this.tableLayoutPanel5.Controls.Add(this.labSensTypeC, 0, 0);
-            this.tableLayoutPanel5.Controls.Add(this.labSensTypeB, 0, 0);
+            this.tableLayoutPanel5.Controls.Add(this.labSensTypeC, 2, 0);
+            this.tableLayoutPanel5.Controls.Add(this.labSensTypeB, 1, 0);
             this.tableLayoutPanel5.Controls.Add(this.labSensTypeA, 0, 0);
             this.tableLayoutPanel5.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanel5.Location = new System.Drawing.Point(204, 0);
@@ -364,7 +364,7 @@ namespace PLOG4
             this.tableLayoutPanel1.ColumnCount = 2;
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 64F));
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 36F));
-            this.tableLayoutPanel1.Controls.Add(this.labSensors, 0, 0);
+            this.tableLayoutPanel1.Controls.Add(this.labSensors, 1, 0);
             this.tableLayoutPanel1.Controls.Add(this.labLineStatus, 0, 0);
             this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(0, 25);
