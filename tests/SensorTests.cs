@@ -139,7 +139,7 @@ namespace Tests
             Assert.True(Ui.get<SimpleButton>(p, "btnClose").Enabled);
 
             Ui.click(sig[3], "btnRead_Click");   // empty memory: the read error is shown
-            Assert.IsType<PanelException>(MF.Controls.Cast<Control>().Last());
+            Assert.Single(MF.Controls.OfType<PanelException>());
             Assert.Empty(points(sig[3], "chartSignal"));
         }
 
@@ -175,7 +175,7 @@ namespace Tests
             Settings.Default.DevAdr = 2;   // armed unit: no flyout, the error panel
             try { Ui.click(MF, "menuBtnPXD_Click"); }
             finally { Settings.Default.DevAdr = 1; }
-            Assert.IsType<PanelException>(MF.Controls.Cast<Control>().Last());
+            Assert.Single(MF.Controls.OfType<PanelException>());
         }
 
         [Fact]

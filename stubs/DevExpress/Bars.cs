@@ -154,6 +154,8 @@ namespace DevExpress.XtraBars
 
     public class BarManager : Component, ISupportInitialize
     {
+        private Control form;
+
         public BarManager() { }
         public BarManager(IContainer container) { container?.Add(this); }
 
@@ -161,7 +163,21 @@ namespace DevExpress.XtraBars
         public List<BarItem> Items { get; } = new List<BarItem>();
         public List<BarDockControl> DockControls { get; } = new List<BarDockControl>();
         public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
-        public Control Form { get; set; }
+        public Control Form
+        {
+            get => form;
+            set
+            {
+                form = value;
+                // As DevExpress bars, the dock controls keep the form's edges: a control added later docks inside them.
+                form.ControlAdded += (s, e) =>
+                {
+                    int first = DockControls.Select(d => form.Controls.IndexOf(d)).Where(i => i >= 0).DefaultIfEmpty(-1).Min();
+                    if (!(e.Control is BarDockControl) && first >= 0 && form.Controls.IndexOf(e.Control) > first)
+                        form.Controls.SetChildIndex(e.Control, first);
+                };
+            }
+        }
         public Bar StatusBar { get; set; }
         public int MaxItemId { get; set; }
 

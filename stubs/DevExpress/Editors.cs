@@ -175,6 +175,8 @@ namespace DevExpress.XtraEditors
             Appearance = new AppearanceObject(this);
             ImageOptions = new ImageOptions(this);
             TextImageRelation = TextImageRelation.ImageBeforeText;
+            // A face of its own, as DevExpress draws it, not the parent's background; Appearance.BackColor sets another.
+            BackColor = SystemColors.Control;
         }
         public new AppearanceObject Appearance { get; }
         public ImageOptions ImageOptions { get; }

@@ -60,6 +60,10 @@ namespace DevExpress.Utils
                 case BeakPanelBeakLocation.Right: p.X -= size.Width; break;
                 default: p.X += owner.Width; break;
             }
+            // Kept inside the working area of the owner's screen.
+            Rectangle area = Screen.GetWorkingArea(owner);
+            p.X = Math.Max(area.Left, Math.Min(p.X, area.Right - size.Width));
+            p.Y = Math.Max(area.Top, Math.Min(p.Y, area.Bottom - size.Height));
             Popup.Location = p;
             Visible = true;
             if (!Popup.Visible)
