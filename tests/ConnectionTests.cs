@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -26,11 +25,6 @@ namespace Tests
             return mf;
         }
 
-        static object field(object o, string name)
-        {
-            return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
         static void sh(string cmd)
         {
             Process.Start("sh", "-c \"" + cmd + "\"").WaitForExit();
@@ -46,12 +40,12 @@ namespace Tests
         {
             var mf = mainForm();
             call(mf, "menuBtnConnect_Click", null, EventArgs.Empty);
-            var btn = (SimpleButton[])field(mf, "btnAdr");
+            var btn = Ui.get<SimpleButton[]>(mf, "btnAdr");
             Assert.Equal(new[] { true, true, false, false }, btn.Take(4).Select(b => b.Enabled));
 
             call(mf, "AdrSelect_Click", btn[1], EventArgs.Empty);
-            Assert.Equal((2, 2, 1), ((int)((Device)field(mf, "Dev")).Adr, (int)Settings.Default.DevAdr, Settings.Default.SelectedCell));
-            Assert.Equal("Line 2 (2)", ((BarItem)field(mf, "txtAdr")).Caption);
+            Assert.Equal((2, 2, 1), ((int)Ui.get<Device>(mf, "Dev").Adr, (int)Settings.Default.DevAdr, Settings.Default.SelectedCell));
+            Assert.Equal("Line 2 (2)", Ui.get<BarItem>(mf, "txtAdr").Caption);
         }
 
         [Fact]
@@ -74,7 +68,7 @@ namespace Tests
                         find<SimpleButton>(p, "btnSetDescription").PerformClick();
                         find<SimpleButton>(p, "btnSelectPort").PerformClick();
                         Assert.Equal(usb, Settings.Default.PortName);
-                        Assert.Equal(usb, ((BarItem)field(mf, "txtPortName")).Caption);
+                        Assert.Equal(usb, Ui.get<BarItem>(mf, "txtPortName").Caption);
 
                         grid.CurrentCell = row(grid, gone).Cells[0];
                         find<SimpleButton>(p, "btnSelectPort").PerformClick();

@@ -11,6 +11,7 @@ using PLOG4;
 using PLOG4.Properties;
 using Xunit;
 using static PLOG4.SystemLayout.CellProperties;
+using static Tests.Ui;
 
 namespace Tests
 {
@@ -22,16 +23,6 @@ namespace Tests
     public class StartupTests
     {
         static readonly string DefaultLayout = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DefaultLayout.json");
-
-        static T get<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-        }
-
-        static void call(object o, string name, params object[] args)
-        {
-            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
-        }
 
         static List<string> dismissDialogs(Action act)
         {
@@ -181,13 +172,13 @@ namespace Tests
                 Assert.NotNull(get<PictureBox>(img, "picImage").Image);
 
                 // A DMU button opens its details, which the polling then fills in.
-                call(cells[0], "DMU_Click", dmus[1], EventArgs.Empty);
+                AdminTests.call(cells[0], "DMU_Click", dmus[1], EventArgs.Empty);
                 var grid = get<PropertyGrid>(cells[0], "propGridDMU");
                 pump(() => grid.SelectedObject != null);
                 Assert.Equal(8.5, Assert.IsType<DMUreduced>(grid.SelectedObject).PSensor, 2);
 
                 // Leaving the overview stops the polling and closes the panel.
-                call(f, "showMenu");
+                AdminTests.call(f, "showMenu");
                 Assert.False(ov.Working);
                 Assert.DoesNotContain(ov, f.Controls.Cast<Control>());
             }
@@ -206,7 +197,7 @@ namespace Tests
                     {
                         foreach (char c in pin)
                         {
-                            call(p, "btnNum_Click", new SimpleButton { Tag = c.ToString() }, EventArgs.Empty);
+                            AdminTests.call(p, "btnNum_Click", new SimpleButton { Tag = c.ToString() }, EventArgs.Empty);
                         }
                         Assert.Equal((level, level > PINLevel.Basic), (p.Level, get<SimpleButton>(p, "btnOk").Enabled));
                     }
