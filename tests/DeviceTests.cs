@@ -82,10 +82,11 @@ namespace Tests
         public void SubstatesIgnitorTestAndForwarding()
         {
             Dev.testDMUIgnitors();
-            Dev.endDMUIgnitorTest();
             DMU D = Dev.getDMUDetails(1, 0);
             Assert.Equal((1.75, 1.82), (D.UCap1, D.UCap2));
             Assert.Equal(0.08, Dev.getDMUDetails(1, 6).UCap1);   // not enabled: not charged
+            Dev.endDMUIgnitorTest();
+            Assert.Equal(0.12, Dev.getDMUDetails(1, 0).UCap1);   // the end of the test releases the charge
             Dev.startForwardingDMU();
             Assert.True(Dev.forwardDMU(new LegacyTele(LegacyTele.DMU_BASE + 7, DMU_CMD.READ_INFO, 0), out Telegram A));
             Assert.Equal(new ushort[] { 0x8710, 7, 2107, 0 }, A.Data.Take(A.PayloadLength));
@@ -149,6 +150,11 @@ namespace Tests
             PLOG4.Properties.Settings.Default.DevAdr = 2;
             try { Assert.False(Dev.checkDisarmed()); }
             finally { PLOG4.Properties.Settings.Default.DevAdr = 1; }
+            // A unit that does not answer: the read throws, and the port is closed again.
+            PLOG4.Properties.Settings.Default.DevAdr = 5;
+            try { Assert.Throws<Exception>(() => Dev.checkDisarmed()); }
+            finally { PLOG4.Properties.Settings.Default.DevAdr = 1; }
+            Assert.True(Dev.checkDisarmed());
         }
     }
 }

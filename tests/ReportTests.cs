@@ -70,7 +70,7 @@ namespace Tests
         }
 
         [Fact]
-        public void MissingFolderOrTemplateRefused()
+        public void MissingFolderTemplateOrSilentUnitRefused()
         {
             using (var sim = new SimBridge())
             {
@@ -82,6 +82,18 @@ namespace Tests
                 string noTemplate = answer(d => d.Close(), generate.PerformClick);
                 Settings.Default.ReportTemplate = "";
                 Assert.Equal((lang().getText(3220), lang().getText(3221)), (noFolder, noTemplate));
+
+                // The selected cell's unit (address 5) does not answer: the error is shown and no report saved.
+                string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "plog4report" + Guid.NewGuid().ToString("N"))).FullName;
+                var q = open(sim, dir);
+                Ui.get<MainForm>(q, "MForm").SysDesc.CellProp[0].Address = 5;
+                find<CheckEdit>(q, "checkExGuardSettings").Checked = false;   // the event log is read first
+                var f = host(q);
+                generate = find<SimpleButton>(q, "btnGenerateReport");
+                string silent = answer(d => d.Close(), () => { generate.PerformClick(); pump(() => generate.Visible); });
+                f.Close();
+                Settings.Default.ReportTemplate = "";
+                Assert.Equal(("Communication failed", 0), (silent, Directory.GetFiles(dir).Length));
             }
         }
     }

@@ -164,7 +164,17 @@ namespace Tests
 
             AdminTests.answer(f => f.DialogResult = DialogResult.Yes, () => Ui.click(p, "btnErase_Click"));
             Assert.All(new[] { "pageAlarm1", "pageAlarm2", "pageAlarm3", "pageAlarm4" }, n => Assert.EndsWith("n/a", Ui.get<XtraTabPage>(p, n).Text));
+
             Assert.Equal(0xFFFF, readSettings(0).Data[8]);
+
+            // No unit answers: the error is shown and the port closed again. The program hands
+            // its panels the form's own device.
+            var dev = Ui.get<Device>(MF, "Dev");
+            p = new PanelPXD(dev, MF, 0);
+            Settings.Default.DevAdr = 5;
+            try { Ui.click(p, "btnCalibration_Click"); }
+            finally { Settings.Default.DevAdr = 1; }
+            Assert.Equal((1, false), (MF.Controls.OfType<PanelException>().Count(), Ui.get<System.IO.Ports.SerialPort>(dev, "SerP").IsOpen));
         }
 
         [Fact]

@@ -149,9 +149,11 @@ namespace Tests
             {
                 Settings.Default.PortName = sim.Port;
                 Settings.Default.SelectedCell = 0;
+                Settings.Default.Columns = 4;
                 f.SysDesc = SystemLayout.loadFromFile(DefaultLayout);
-                f.SysDesc.CellProp[3] = new SystemLayout.CellProperties { Index = 3, Address = 9, Description = "Absent", DisplayType = eDisplayType.exGuardStatus };
-                f.showOverview();
+                f.SysDesc.CellProp[6] = new SystemLayout.CellProperties { Index = 6, Address = 9, Description = "Absent", DisplayType = eDisplayType.exGuardStatus };
+                try { f.showOverview(); }
+                finally { Settings.Default.Columns = 5; }
                 PanelOverview ov = f.Controls.OfType<PanelOverview>().Single();
                 LineGUI[] cells = get<LineGUI[]>(ov, "LineG");
                 Func<LineGUI, string, Control> ctl = (c, n) => get<Control>(c, n);
@@ -165,7 +167,9 @@ namespace Tests
                 Button[] dmus = get<Button[]>(cells[0], "btnDMU");
                 Assert.Equal((Color.Blue, false), (dmus[0].BackColor, dmus[9].Enabled));
                 Assert.Equal(("Armed", Color.Lime), (ctl(cells[1], "btnLineStatus").Text, ctl(cells[1], "btnLineStatus").BackColor));
-                Assert.Equal(("Communication failed", "Line 9: Absent"), (ctl(cells[3], "memoException").Text, ctl(cells[3], "labExDescription").Text));
+                Assert.Equal(("Communication failed", "Line 9: Absent"), (ctl(cells[6], "memoException").Text, ctl(cells[6], "labExDescription").Text));
+                // Four columns set: cell 6 sits in column 2 of row 1.
+                Assert.Equal(new TableLayoutPanelCellPosition(2, 1), get<TableLayoutPanel>(ov, "tableLayoutGrid").GetCellPosition(cells[6]));
 
                 SubPanelImage img = get<TableLayoutPanel>(ov, "tableLayoutGrid").Controls.OfType<SubPanelImage>().Single();
                 Assert.Equal("Site plan", get<LabelControl>(img, "labText").Text);
@@ -181,6 +185,13 @@ namespace Tests
                 AdminTests.call(f, "showMenu");
                 Assert.False(ov.Working);
                 Assert.DoesNotContain(ov, f.Controls.Cast<Control>());
+
+                // A unit reported disabled and then enabled again can be clicked again.
+                var info = new exGuard.Info(1, 100101);
+                cells[0].updateInfo(info);
+                info.DMUOverview[9].Enabled = true;
+                cells[0].updateInfo(info);
+                Assert.True(dmus[9].Enabled);
             }
         }
 

@@ -46,7 +46,7 @@ namespace Tests
         [Fact]
         public void LogEntryDecodingRules()
         {
-            LogEntry E = new LogEntry(tg(3, 0, 0x0318, 0x090C, 0x112A, 500, 0x0203, 0x0001, 0x0F02, 0x0800, 0x0100, 0x0031, 0x0040));
+            LogEntry E = new LogEntry(tg(3, 0, 0x0318, 0x090C, 0x112A, 50, 0x0203, 0x0001, 0x0F02, 0x0800, 0x0100, 0x0031, 0x0040));
             Assert.Equal(new DateTime(2024, 3, 12, 9, 42, 17, 500), E.Timestamp);
             Assert.Equal((eMainState.FIRED, eSensState.ALARM, eSensState.READY, eBusState.WARNING), (E.MainState, E.SensStateA, E.SensStateB, E.BusState));
             Assert.Equal(("------4321", "SENS", true, "P,I1,I2", "", "ComF"), (E.BusDeviceMask, E.Error, E.Redundant, E.D1, E.D2, E.D3));

@@ -489,14 +489,21 @@ namespace PLOG4
         }
 
         /// <summary>
-        /// Opens and closes the port itself, so it must not be called while connected; a throw
-        /// skips the disconnect and leaves the port open.
+        /// Opens and closes the port itself, so it must not be called while connected; the port
+        /// is closed again even when the read throws.
         /// </summary>
         public bool checkDisarmed()
         {
             connect();
-            exGuard.Info Status = getExGuardStatus(Adr);
-            disconnect();
+            exGuard.Info Status;
+            try
+            {
+                Status = getExGuardStatus(Adr);
+            }
+            finally
+            {
+                disconnect();
+            }
             // Both main states must be DISARMED.
             return ((Status.MainState0 == eMainState.DISARMED) & (Status.MainState1 == eMainState.DISARMED));
         }

@@ -106,7 +106,7 @@ namespace PLOG4
             this.txtPin.Properties.AppearanceReadOnly.Options.UseTextOptions = true;
             this.txtPin.Properties.AppearanceReadOnly.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.txtPin.Properties.AppearanceReadOnly.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
-            this.txtPin.Properties.Mask.EditMask = "/d{6}";
+            this.txtPin.Properties.Mask.EditMask = "\\d{6}";
             this.txtPin.Properties.PasswordChar = '*';
             this.txtPin.Size = new System.Drawing.Size(768, 42);
             this.txtPin.TabIndex = 0;

@@ -359,7 +359,7 @@ namespace PLOG4
             this.txtPin.Properties.AppearanceReadOnly.Options.UseTextOptions = true;
             this.txtPin.Properties.AppearanceReadOnly.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.txtPin.Properties.AppearanceReadOnly.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
-            this.txtPin.Properties.MaskSettings.Set("mask", "/d{6}");
+            this.txtPin.Properties.MaskSettings.Set("mask", "\\d{6}");
             this.txtPin.Properties.PasswordChar = '*';
             this.txtPin.Size = new System.Drawing.Size(608, 42);
             this.txtPin.TabIndex = 0;

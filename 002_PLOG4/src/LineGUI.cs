@@ -259,6 +259,7 @@ namespace PLOG4
             if (DMUOverview.Enabled)
             {
                 //button enabled, and has a normal status
+                btnDMU[i].Enabled = true;
                 switch (DMUOverview.Status)
                 {
                     case eDMUStatus.WARNING:
@@ -300,8 +301,6 @@ namespace PLOG4
             {
                 this.btnDMU[i].BackColor = Color.Transparent;
                 this.btnDMU[i].ForeColor = Color.Black;
-                // Nothing in this class sets Enabled back to true, so a unit disabled once stays
-                // unclickable for the life of the control.
                 this.btnDMU[i].Enabled = false;
             }
         }

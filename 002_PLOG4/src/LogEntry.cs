@@ -149,7 +149,7 @@ namespace PLOG4
                 {
                     // Invalid date fields from the device, such as month 0, make the DateTime
                     // constructor throw.
-                    Timestamp = new DateTime(Year, Month, Day, Hour, Minute, Second, Ten_Ms);
+                    Timestamp = new DateTime(Year, Month, Day, Hour, Minute, Second, Ten_Ms * 10);
                 }
                 catch
                 {

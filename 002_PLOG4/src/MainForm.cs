@@ -562,7 +562,7 @@ namespace PLOG4
             }
             else
             {
-                var tmp = new EnterPin();
+                using var tmp = new EnterPin();
 
                 if (tmp.ShowDialog() == DialogResult.OK)
                 {

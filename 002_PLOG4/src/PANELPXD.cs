@@ -78,11 +78,17 @@ namespace PLOG4 {
 				try {
 					LogFile.Close();
 				}
-				catch {
+				catch( Exception ex ) {
+					MessageBox.Show( ex.Message );
 				}
 			}
 			// Cleared even when Close threw, so a later run does not write to a closed file.
 			Logging = false;
+			// A failed read ends the loop before stopPXD and disconnect; showEx reports it and
+			// closes the port.
+			if( e.Error != null ) {
+				MainF.showEx( e.Error, this );
+			}
 		}
 
 		private void BW_ProgressChanged( object sender, ProgressChangedEventArgs e ) {
@@ -340,13 +346,13 @@ namespace PLOG4 {
 				Dev.startPXD( PxdIndex );
 				Telegram T = Dev.readPXDSettings( PxdIndex );
 				Telegram T1 = Dev.readPXDSettings( PxdIndex ); //repeat to check if values are stable
+				Dev.stopPXD();
+				Dev.disconnect();
 				// Reads twice and compares the text forms, so an unstable link is rejected before
 				// any field is filled.
 				if( T.ToString() != T1.ToString() ) {
 					throw new Exception( "Double check reading parameters failed" );
 				}
-				Dev.stopPXD();
-				Dev.disconnect();
 				// setData reads Data[1] to Data[11], so any other payload length is refused. The
 				// device is already disconnected when this throws.
 				if( T.PayloadLength != 12 ) {
@@ -548,7 +554,7 @@ namespace PLOG4 {
 				// The cursor is reset before the dialog opens, because the dialog waits for the
 				// user and not the device.
 				this.Cursor = Cursors.Default;
-				LPFilter F = new LPFilter();
+				using LPFilter F = new LPFilter();
 				F.setLowPassVal( LpVal );
 				if( F.ShowDialog() == DialogResult.OK ) {
 					this.Cursor = Cursors.WaitCursor;
@@ -562,6 +568,7 @@ namespace PLOG4 {
 				}
 			}
 			catch( Exception ex ) {
+				Dev.disconnect();
 				MessageBox.Show( ex.Message );
 			}
 			this.Cursor = Cursors.Default;
@@ -569,16 +576,21 @@ namespace PLOG4 {
 
 		private void btnCalibration_Click( object sender, EventArgs e ) {
 			this.Cursor = Cursors.WaitCursor;
-			Dev.connect();
-			Dev.startPXD( PxdIndex );
-			// Reads with the same connect/start/stop/disconnect sequence used elsewhere in this
-			// panel.
-			Telegram T = Dev.readCalibration( PxdIndex );
-			Dev.stopPXD();
-			Dev.disconnect();
-			this.Cursor = Cursors.Default;
-			PxdCalibration R = new PxdCalibration( T );
-			propertyGrid.SelectedObject = R;
+			try {
+				Dev.connect();
+				Dev.startPXD( PxdIndex );
+				// Reads with the same connect/start/stop/disconnect sequence used elsewhere in this
+				// panel.
+				Telegram T = Dev.readCalibration( PxdIndex );
+				Dev.stopPXD();
+				Dev.disconnect();
+				this.Cursor = Cursors.Default;
+				PxdCalibration R = new PxdCalibration( T );
+				propertyGrid.SelectedObject = R;
+			}
+			catch( Exception ex ) {
+				MainF.showEx( ex, this );
+			}
 			this.Cursor = Cursors.Default;
 		}
 

@@ -23,10 +23,11 @@ namespace PLOG4 {
           Tdyn = "# invalid";
           break;
       }
-	    // This replaces the Tdyn set by the switch in every case, including the invalid one.
-	    // Data[4]+1 is the clock in half-milliseconds, so Data[6]=10 with Data[4]=0x03 gives
-	    // 10*4/2 = 20 ms.
-	    Tdyn = Tdyn = string.Format("{0} ms",T.Data[6] * (T.Data[4] + 1) / 2);
+	    // This replaces the Tdyn set by the switch for every valid clock code; an invalid one
+	    // keeps its marker. Data[4]+1 is the clock in half-milliseconds, so Data[6]=10 with
+	    // Data[4]=0x03 gives 10*4/2 = 20 ms.
+	    if (BaseClock != "# invalid")
+	      Tdyn = string.Format("{0} ms",T.Data[6] * (T.Data[4] + 1) / 2);
       
       // Firmware below 200 reports dynamic pressure in Data[5] instead of rise rates.
       if (Version < 200) {

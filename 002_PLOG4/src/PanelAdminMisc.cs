@@ -190,7 +190,7 @@ namespace PLOG4
         /// </summary>
         private void btnActivate_Click(object sender, EventArgs e)
         {
-            EnterPin pf = new EnterPin();
+            using EnterPin pf = new EnterPin();
 
             if (pf.ShowDialog() == DialogResult.OK)
             {

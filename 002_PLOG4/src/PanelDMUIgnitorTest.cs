@@ -216,9 +216,10 @@ public partial class PanelDMUIgnitorTest : UserControl
                     break;
             }
         }
-        catch (Exception ex)
+        catch (Exception)
         {
-            MessageBox.Show(ex.Message);
+            // Handed on to bwTestProcess_RunWorkerCompleted as e.Error, shown on the UI thread.
+            throw;
         }
     }
 
@@ -227,20 +228,26 @@ public partial class PanelDMUIgnitorTest : UserControl
         try
         {
             setGUI(false);
-            // The self-test is ended before the voltages are read back, so checkCharge sees the
-            // post-test values.
+            if (e.Error != null)
+                throw e.Error;
+            // The voltages are read back while the self-test still holds the caps charged; the
+            // test is ended after that.
+            bool pass = checkCharge();
             Dev.endDMUIgnitorTest();
-            if (!checkCharge())
+            if (!pass)
             {
                 gridIgnTest.RefreshDataSource();
                 MessageBox.Show("Test FAIL");
             }
-            Dev.disconnect();
             gridIgnTest.RefreshDataSource();
         }
         catch (Exception ex)
         {
             MessageBox.Show(ex.Message);
+        }
+        finally
+        {
+            Dev.disconnect();
         }
     }
 

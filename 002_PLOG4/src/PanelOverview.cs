@@ -80,12 +80,13 @@ namespace PLOG4
                         LineG[x.Index].Dock = DockStyle.Fill;
                         LineG[x.Index].setTitle(x);
 
-                        // Cells fill five per row: index 7 goes to column 2, row 1.
-                        this.tableLayoutGrid.Controls.Add(LineG[x.Index], x.Index % 5, x.Index / 5);
+                        // Cells fill the configured columns row by row: with five columns, index 7
+                        // goes to column 2, row 1.
+                        this.tableLayoutGrid.Controls.Add(LineG[x.Index], x.Index % this.tableLayoutGrid.ColumnCount, x.Index / this.tableLayoutGrid.ColumnCount);
                         break;
                     case SystemLayout.CellProperties.eDisplayType.Image:
                         SubPanelImage p = new SubPanelImage();
-                        this.tableLayoutGrid.Controls.Add(p, x.Index % 5, x.Index / 5);
+                        this.tableLayoutGrid.Controls.Add(p, x.Index % this.tableLayoutGrid.ColumnCount, x.Index / this.tableLayoutGrid.ColumnCount);
                         p.Dock = DockStyle.Fill;
                         p.setImage(x.ImageFile);
                         p.setText(x.Description);

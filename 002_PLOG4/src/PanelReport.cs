@@ -383,12 +383,11 @@ namespace PLOG4
                 }
 
             }
-            catch
+            finally
             {
-
+                // A failed read is handed on to backW_DoWork, which reports it and saves nothing.
+                Dev.disconnect();
             }
-
-            Dev.disconnect();
             return Result;
         }
 
@@ -406,8 +405,11 @@ namespace PLOG4
                         e.Cancel = true;
 
                     String FileName = getFileName(_item.Address);
-                    Excel.Document.SaveDocument(FileName);
+                    this.Invoke(new Action(() => Excel.Document.SaveDocument(FileName)));
                     ReportFileNames.Add(FileName);
+                    // A cancel keeps the report of the unit in progress and reads no further unit.
+                    if (backW.CancellationPending)
+                        break;
                     Thread.Sleep(1000);
                 }
             }

@@ -58,7 +58,7 @@ namespace PLOG4
                 else
                 {
                     labCharge.Text = Program.Lang.getEnumText((int)eChargeText.I_ERROR, (int)trDMUPage.L_CHARGED);
-                    labCharge.BackColor = System.Drawing.Color.Gold;
+                    labCharge.BackColor = System.Drawing.Color.OrangeRed;
                 }
             }
         }
