@@ -203,23 +203,17 @@ public partial class PanelDMUIgnitorTest : UserControl
 
     private void bwTestProcess_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
     {
-        try
+        // A failure reaches bwTestProcess_RunWorkerCompleted as e.Error and is shown there, on the
+        // UI thread.
+        Dev.testDMUIgnitors();
+        // Ten one-second steps give roughly 10 s for the caps to charge. Progress reports 0 to
+        // 90 and never reaches 100.
+        for (int i = 0; i < 10; i++)
         {
-            Dev.testDMUIgnitors();
-            // Ten one-second steps give roughly 10 s for the caps to charge. Progress reports 0 to
-            // 90 and never reaches 100.
-            for (int i = 0; i < 10; i++)
-            {
-                bwTestProcess.ReportProgress(i * 10);
-                System.Threading.Thread.Sleep(1000);
-                if (this.bwTestProcess.CancellationPending)
-                    break;
-            }
-        }
-        catch (Exception)
-        {
-            // Handed on to bwTestProcess_RunWorkerCompleted as e.Error, shown on the UI thread.
-            throw;
+            bwTestProcess.ReportProgress(i * 10);
+            System.Threading.Thread.Sleep(1000);
+            if (this.bwTestProcess.CancellationPending)
+                break;
         }
     }
 
