@@ -151,6 +151,19 @@ namespace Tests {
             click("btnProgramAll_Click");
             Assert.Contains("# An exception occured: Record " + Bad + " refused: ERR checksum", get<TextBox>("txtInfo").Text);
             Assert.DoesNotContain("successfully", get<TextBox>("txtInfo").Text);
+
+            // A target that never answers safety processor 2's select: nothing is erased or programmed.
+            click("btnClose_Click");
+            Bridge.Kill();
+            Bridge.WaitForExit();
+            File.Delete(Dir + "/port");
+            File.WriteAllText(Dir + "/silent.sh", "while IFS= read -r -d $'\\r' l; do echo \"$l\" >> " + Dir
+                + "/sent; case $l in :00000308F5|:00000008F8|:00000001FF) ;; *) printf 'OK\\r';; esac; done");
+            bridge("SYSTEM:'bash " + Dir + "/silent.sh'", null);
+            click("btnProgramAll_Click");
+            string Error = "No answer to record :00000308F5 within 100 ms";
+            Assert.EndsWith("Error: " + Error + "\r\n# An exception occured: " + Error, get<TextBox>("txtInfo").Text);
+            Assert.DoesNotContain(":00000006FA", File.ReadAllText(Dir + "/sent"));
         }
     }
 }

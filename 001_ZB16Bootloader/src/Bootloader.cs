@@ -110,7 +110,8 @@ namespace ZB16_Bootloader {
             }
             catch (Exception Ex) {
                 addInfo("Error: " + Ex.Message);
-                addException(Ex);
+                // Passed on, so Program all stops before erasing and reports the error once more.
+                throw;
             }
         }
 
