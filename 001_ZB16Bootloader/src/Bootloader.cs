@@ -181,7 +181,7 @@ namespace ZB16_Bootloader {
                 selectMPU(0); // Mode normal
                 addInfo("*** Device successfully programmed ***");
             } catch (Exception Ex) {
-                addInfo("# An exception occured: " + Ex.Message);
+                addException(Ex);
             }
         }
 
