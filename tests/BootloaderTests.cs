@@ -110,7 +110,7 @@ namespace Tests {
         public void FileButtonsFillPaths() {
             var Dlg = get<OpenFileDialog>("openFileDlg");
             Dlg.InitialDirectory = Dir;
-            foreach (var (Handler, Box, Ext) in new[] { ("btnOpenMainHexFile_Click_1", "txtMainProcHexFile", "Z4"),
+            foreach (var (Handler, Box, Ext) in new[] { ("btnOpenMainHexFile_Click", "txtMainProcHexFile", "Z4"),
                     ("btnOpenSafetyHexFile_Click", "txtSafetyProcHexFile", "Z3") }) {
                 string Path = hexFile("fw." + Ext);
                 click(Handler, f => {

@@ -138,7 +138,7 @@ namespace ZB16_Bootloader {
             this.btnOpenMainHexFile.TabIndex = 13;
             this.btnOpenMainHexFile.Text = "...";
             this.btnOpenMainHexFile.UseVisualStyleBackColor = true;
-            this.btnOpenMainHexFile.Click += new System.EventHandler(this.btnOpenMainHexFile_Click_1);
+            this.btnOpenMainHexFile.Click += new System.EventHandler(this.btnOpenMainHexFile_Click);
             // 
             // txtMainProcHexFile
             // 
@@ -195,7 +195,7 @@ namespace ZB16_Bootloader {
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "Bootloader";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Bootloader_FormClosing);
             this.Load += new System.EventHandler(this.Bootloader_Load);
             this.groupZB16.ResumeLayout(false);
             this.groupZB16.PerformLayout();

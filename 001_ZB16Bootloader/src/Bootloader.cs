@@ -44,12 +44,12 @@ namespace ZB16_Bootloader {
         }
 
         // disable bootloader on application close
-        private void MainForm_FormClosing(object sender, FormClosingEventArgs e) {
+        private void Bootloader_FormClosing(object sender, FormClosingEventArgs e) {
             // A null sender and args are fine here because btnClose_Click reads neither.
             btnClose_Click(null, null);
         }
 
-        private void btnOpenMainHexFile_Click_1(object sender, EventArgs e) {
+        private void btnOpenMainHexFile_Click(object sender, EventArgs e) {
             openFileDlg.Filter = "Main processor firmware|*.Z4";
             if (openFileDlg.ShowDialog() == DialogResult.OK) {
                 txtMainProcHexFile.Text = openFileDlg.FileName;
