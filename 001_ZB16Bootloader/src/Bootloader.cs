@@ -126,27 +126,21 @@ namespace ZB16_Bootloader {
 
         private void programMPU(int Sel, string HexFile) {
             int i = 1;
-            try {
-                string[] hexFile = File.ReadAllLines(HexFile);
-                selectMPU(Sel);
-                foreach (String line in hexFile) { // for every Record
-                    // The end-of-file record is skipped because it is sent only from
-                    // btnClose_Click, and only an exact match is skipped.
-                    if (line == ":00000001FF") {
-                        continue;
-                    }
-                    // The total counts every line, so a 200-line file with its end record ends at
-                    // "record 199 of 200".
-                    showTempInfo(String.Format("Programming {0} [record {1} of {2}]", ProcessorName[Sel], i++, hexFile.Length));
-                    ZB16.writeRecordWithAnswer(line + '\r', 100);
-                    Application.DoEvents();
+            string[] hexFile = File.ReadAllLines(HexFile);
+            selectMPU(Sel);
+            foreach (String line in hexFile) { // for every Record
+                // The end-of-file record is skipped because it is sent only from
+                // btnClose_Click, and only an exact match is skipped.
+                if (line == ":00000001FF") {
+                    continue;
                 }
-                addInfo(String.Format("Programming {0}: OK", ProcessorName[Sel]));
+                // The total counts every line, so a 200-line file with its end record ends at
+                // "record 199 of 200".
+                showTempInfo(String.Format("Programming {0} [record {1} of {2}]", ProcessorName[Sel], i++, hexFile.Length));
+                ZB16.writeRecordWithAnswer(line + '\r', 100);
+                Application.DoEvents();
             }
-            catch (Exception Ex) {
-                // Passed on, so Program all reports it and does not end with the success line.
-                throw;
-            }
+            addInfo(String.Format("Programming {0}: OK", ProcessorName[Sel]));
         }
 
         private void btnProgramAll_Click(object sender, EventArgs e) {
