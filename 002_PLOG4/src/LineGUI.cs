@@ -92,8 +92,8 @@ namespace PLOG4
         /// <param name="Set"></param>
         public void updateSettings(Settings Set)
         {                        
-           this.labCrossFire.Text = this.labCrossFire.ToolTip = this.getDescprition(Set.Crossfire,Program.Lang.getText(1009));           //Cross Fire
-           this.labRemoteEnable.Text = this.labRemoteEnable.ToolTip = this.getDescprition(Set.RemoteEnable,Program.Lang.getText(1010));   //Remote Enable
+           this.labCrossFire.Text = this.labCrossFire.ToolTip = this.getDescription(Set.Crossfire,Program.Lang.getText(1009));           //Cross Fire
+           this.labRemoteEnable.Text = this.labRemoteEnable.ToolTip = this.getDescription(Set.RemoteEnable,Program.Lang.getText(1010));   //Remote Enable
 
            this.labSensTypeA.Text = this.labSensTypeA.ToolTip = this.getSensorTypeString(Set.SensorTypeA);
            this.labSensTypeB.Text = this.labSensTypeB.ToolTip = this.getSensorTypeString(Set.SensorTypeB);
@@ -305,7 +305,7 @@ namespace PLOG4
             }
         }
 
-        private String getDescprition(UInt32 Value, String Prefix)
+        private String getDescription(UInt32 Value, String Prefix)
         {
             String Text;
             // The value is shown as a bit string so each bit of the setting can be read

@@ -42,7 +42,7 @@ namespace PLOG4
 
         private void gridPorts_SelectionChanged(object sender, EventArgs e)
         {
-            if (gridPorts.CurrentRow != null) labUsbConfig.Text = Usb.getUSBCongiguration(selectedPort());
+            if (gridPorts.CurrentRow != null) labUsbConfig.Text = Usb.getUSBConfiguration(selectedPort());
         }
 
         private void btnSelectPort_Click(object sender, EventArgs e)
@@ -69,7 +69,7 @@ namespace PLOG4
             if (Usb.setUSBDescription(Port, txtDescription.Text))
             {
                 // Read back from the adapter, so what is shown is what it now holds.
-                labUsbConfig.Text = Usb.getUSBCongiguration(Port);
+                labUsbConfig.Text = Usb.getUSBConfiguration(Port);
                 gridPorts.CurrentRow.Cells[1].Value = Usb.ComList.Find(C => C.Port == Port).Description;
             }
             else

@@ -27,8 +27,8 @@ namespace PLOG4 {
 		public int PStat;
 		public int TDyn;                                                                    //Max values for sliders of "dt" and "p static"
 
-		private int[] getPBase = { 1, 3, 9 };                                               //Dictionary for base slope selection. This is needed as mapping between combobox and pressure slopes is not linear
-		private int[] getPPeak = { 4, 8, 16, 255 };                                         //Dictionary for peak slope selection
+		private int[] PBaseCodes = { 1, 3, 9 };                                               //Dictionary for base slope selection. This is needed as mapping between combobox and pressure slopes is not linear
+		private int[] PPeakCodes = { 4, 8, 16, 255 };                                         //Dictionary for peak slope selection
 
 		//INITIALIZATION
 
@@ -327,8 +327,8 @@ namespace PLOG4 {
 			Par[0] = getBaseClock( comboBaseClock.SelectedIndex );
 			// Selecting the "<error>" item (index 3 here, 4 for peak) is past the end of the
 			// lookup array. The lookup then throws, and btnStore_Click reports the exception.
-			int P1 = getPBase[comboPBase.SelectedIndex];
-			int P2 = getPPeak[comboPPeak.SelectedIndex];
+			int P1 = PBaseCodes[comboPBase.SelectedIndex];
+			int P2 = PPeakCodes[comboPPeak.SelectedIndex];
 			// Packs the values the same way setData unpacks them. For example, P2=8 and P1=3 give
 			// (8<<8)+3 = 2051.
 			Par[1] = ( P2 << 8 ) + ( P1 & 0x00FF );
@@ -365,14 +365,14 @@ namespace PLOG4 {
 			}
 		}
 
-		private void enableEditSettings1( bool En ) {
+		private void enableEditLegacySettings( bool En ) {
 			comboBaseClock_L.ReadOnly = !En;
 			spinDPdyn.ReadOnly = !En;
 			spinDTdyn.ReadOnly = !En;
 			spinPstat_L.ReadOnly = !En;
 		}
 
-		private void enableEditSettings2( bool En ) {
+		private void enableEditNewSettings( bool En ) {
 			comboBaseClock.ReadOnly = !En;
 			comboPBase.ReadOnly = !En;
 			comboPPeak.ReadOnly = !En;
@@ -424,7 +424,7 @@ namespace PLOG4 {
 			// through to the default case.
 			switch( tabControlPXD.SelectedTabPage.Name ) {
 			case "pageSettingsLegacy":
-				enableEditSettings1( Edit );
+				enableEditLegacySettings( Edit );
 				enableEditButtons( Edit );
 				showEditButtons( true );
 				btnStartStop.Visible = false;
@@ -432,7 +432,7 @@ namespace PLOG4 {
 				btnLPFilter.Enabled = Edit;
 				break;
 			case "pageSettingsNew":
-				enableEditSettings2( Edit );
+				enableEditNewSettings( Edit );
 				enableEditButtons( Edit );
 				showEditButtons( true );
 				btnStartStop.Visible = false;

@@ -54,7 +54,7 @@ namespace PLOG4
         }
 
 
-        public String getUSBCongiguration(String Port)
+        public String getUSBConfiguration(String Port)
         {
             String s = "Error reading description";
             getFTDIList();
@@ -95,15 +95,15 @@ namespace PLOG4
             {
                 FTD2XX_NET.FTDI F = new FTD2XX_NET.FTDI();
                 FTD2XX_NET.FTDI.FT_STATUS FStat = FTD2XX_NET.FTDI.FT_STATUS.FT_OK;
-                UInt32 DevAdr = 0;
-                FStat = F.GetNumberOfDevices(ref DevAdr);
-                if ((FStat == FTD2XX_NET.FTDI.FT_STATUS.FT_OK) && (DevAdr > 0))
+                UInt32 DevCount = 0;
+                FStat = F.GetNumberOfDevices(ref DevCount);
+                if ((FStat == FTD2XX_NET.FTDI.FT_STATUS.FT_OK) && (DevCount > 0))
                 {
-                    FTD2XX_NET.FTDI.FT_DEVICE_INFO_NODE[] n = new FTD2XX_NET.FTDI.FT_DEVICE_INFO_NODE[DevAdr];
+                    FTD2XX_NET.FTDI.FT_DEVICE_INFO_NODE[] n = new FTD2XX_NET.FTDI.FT_DEVICE_INFO_NODE[DevCount];
                     FStat = F.GetDeviceList(n);
                     if (FStat == FTD2XX_NET.FTDI.FT_STATUS.FT_OK)
                     {
-                        for (UInt32 k = 0; k < DevAdr; k++)
+                        for (UInt32 k = 0; k < DevCount; k++)
                         {
                             // Nodes with an empty description are skipped, usually ones already
                             // open elsewhere.
