@@ -1,7 +1,5 @@
 using System;
 using System.IO.Ports;
-using System.Management;
-using System.Runtime.Remoting.Channels;
 using System.Threading;
 namespace PLOG4
 {
@@ -27,7 +25,7 @@ namespace PLOG4
         private const ushort SUBSTATE_FWD_DMU = 4;
         private const ushort SUBSTATE_IGN_TEST = 0xAAAA;
 
-        private const int LOG_ERASE_KEY = 43605; // 0xAA55;
+        private const ushort LOG_ERASE_KEY = 0xAA55;
 
         public byte Adr;
         public SerialPort SerP = new SerialPort();
@@ -377,7 +375,7 @@ namespace PLOG4
         public void eraseLog()
         {
             //12 50 55 AA
-            Telegram T = new Telegram(Adr, FKT_EVENTLOG, (ushort)LOG_ERASE_KEY);
+            Telegram T = new Telegram(Adr, FKT_EVENTLOG, LOG_ERASE_KEY);
             Telegram R_T;
             // Erasing gets a longer 2 s read timeout than normal reads.
             sendRecTele(SerP, T, out R_T, 2000);
@@ -458,7 +456,6 @@ namespace PLOG4
             T.Data[16] = (ushort)Set.ExtTimeSyncInput;
             T.Data[17] = (ushort)Set.LanguageIndex;
             sendRecTele(SerP, T, out R_T, TimeOutNormal);
-            String D = R_T.ToString();
         }
 
 

@@ -42,11 +42,9 @@ namespace PLOG4
         public override string ToString()
         {
             // Only P is tested for the error marker.
-            string s = P >= 0
+            return P >= 0
                 ? string.Format("P={0}, Pmin={1}, Pmax={2}, Integral (dP/dt for FW 1.x) max={3}", P, Pmin, Pmax, IdPdT)
                 : "Error";
-
-            return s;
         }
 
         public string ToTimeStamp(double Elapsed)
@@ -427,13 +425,13 @@ namespace PLOG4
             // The first word carries the address in the high byte and the function in the low
             // byte. For example, Adr=5 and Function=0x10 give 0x0510. Data words follow in order,
             // so the result is one longer than Data.
-            Res[0] = (ushort)Adr;
+            Res[0] = Adr;
             Res[0] <<= 8;
-            Res[0] += (ushort)Function;
+            Res[0] += Function;
 
             for (int i = 0; i < Data.Length; i++)
             {
-                Res[1 + i] = (ushort)Data[i];
+                Res[1 + i] = Data[i];
             }
 
             return Res;
@@ -444,10 +442,7 @@ namespace PLOG4
         public UInt16[] Data = new UInt16[] { };
 
         public const byte BROADCAST = 0xff;
-        /// <summary>
-        /// This evaluates to 0x80 (128).
-        /// </summary>
-        public const byte DMU_BASE = 0xC0 - 64;
+        public const byte DMU_BASE = 0x80;
     };
 
 }
