@@ -38,27 +38,27 @@ namespace PLOG4
             MainState = (EnumMainState)T.Data[3];
 
             // Raw values are hundredths of a volt, for example 1250 becomes 12.5 V.
-            UCap1 = (double)T.Data[4] / 100.0;      // Capacitor 1 voltage
-            UCap2 = (double)T.Data[5] / 100.0;      // Capacitor 2 voltage
+            UCap1 = T.Data[4] / 100.0;      // Capacitor 1 voltage
+            UCap2 = T.Data[5] / 100.0;      // Capacitor 2 voltage
             // Line voltage scaling depends on firmware. Versions below 300 need the extra factor,
             // 300 and above use the plain value.
             if (FirmwareVersion < 300)
             {
                 // Worked example: raw 1000 becomes 10.0 * 1.4 = 14.0 V, rounded to two decimals to
                 // hide floating-point noise from the multiply.
-                ULine = Math.Round(((double)T.Data[6] / 100.0) * 1.4, 2);
+                ULine = Math.Round((T.Data[6] / 100.0) * 1.4, 2);
             }
             else
             {
-                ULine = (double)T.Data[6] / 100.0;      // Line voltage
+                ULine = T.Data[6] / 100.0;      // Line voltage
             }
             // Raw resistance values are tenths of an Ohm, for example 23 becomes 2.3 Ohm.
-            RIgn1 = (double)T.Data[7] / 10.0;       // Ignitor 1 resistance in Ohm
-            RIgn2 = (double)T.Data[8] / 10.0;       // Ignitor 2 resistance in Ohm
+            RIgn1 = T.Data[7] / 10.0;       // Ignitor 1 resistance in Ohm
+            RIgn2 = T.Data[8] / 10.0;       // Ignitor 2 resistance in Ohm
 
             // Raw pressure is in tenths of a bar, for example 85 becomes 8.5 bar. It only means
             // something when PSens_Type is Sensor.
-            PSensor = (double)T.Data[9] / 10.0;     // Pressure in bar
+            PSensor = T.Data[9] / 10.0;     // Pressure in bar
 
             // Counters are shown as raw values without scaling, in the same order as the "D. Error
             // Counters" display numbering.

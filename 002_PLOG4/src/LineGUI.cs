@@ -152,8 +152,7 @@ namespace PLOG4
             this.tableLayoutEx.Visible = true;
 
             this.memoException.Text = Ex.Message;
-            String desc = string.Format("Line {0}: {1}", CP.Address,CP.Description);
-            this.labExDescription.Text = desc;
+            this.labExDescription.Text = string.Format("Line {0}: {1}", CP.Address,CP.Description);
         }
 
         #endregion

@@ -129,7 +129,7 @@ namespace PLOG4
             // The 32-bit entry ID is Data[0] as the low word plus Data[1] as the high word. An
             // all-ones ID marks an empty entry: all other properties then keep their defaults,
             // with null strings and DateTime.MinValue.
-            ID = (uint)((uint)T.Data[0] + ((uint)T.Data[1] << 16));
+            ID = T.Data[0] + ((uint)T.Data[1] << 16);
             if (ID != UInt32.MaxValue)
             {
                 // Each word holds two byte fields with the low byte first. The year is an offset
@@ -167,11 +167,11 @@ namespace PLOG4
                 BusState = (eBusState)getLowByte(T.Data[8]);
                 // The device mask straddles two words: the high byte of Data[8] is its low byte
                 // and the low byte of Data[9] is its high byte.
-                UInt16 BusMask = (UInt16)((UInt16)getHighByte(T.Data[8]) + ((UInt16)getLowByte(T.Data[9]) << 8));
+                UInt16 BusMask = (UInt16)(getHighByte(T.Data[8]) + (getLowByte(T.Data[9]) << 8));
                 BusDeviceMask = getBinaryString10(BusMask);
 
                 // The error word uses the same straddled layout, shifted by one byte.
-                BusMask = (UInt16)((UInt16)getHighByte(T.Data[9]) + ((UInt16)getLowByte(T.Data[10]) << 8));
+                BusMask = (UInt16)(getHighByte(T.Data[9]) + (getLowByte(T.Data[10]) << 8));
                 Error = getErrorString(BusMask);
                 Redundant = getHighByte(T.Data[10]) > 0;
 

@@ -156,9 +156,6 @@ namespace PLOG4
             flyoutBtnSettings.Enabled = Level > PINLevel.Basic;
             flyoutBtnAdvanced.Enabled = Level > PINLevel.Basic;
 
-            flyoutBtnSettings.Enabled = Level > PINLevel.Basic;
-            flyoutBtnAdvanced.Enabled = Level > PINLevel.Basic;
-
             flyoutBtnTestIgn.Enabled = Level > PINLevel.Basic;
         }
 
@@ -333,7 +330,7 @@ namespace PLOG4
 
                 // Fills a 5-column grid row by row: i = 7 goes to column 2, row 1; i = 19 goes to
                 // column 4, row 3, so the 20 buttons need 4 rows.
-                tableLayoutAddress.Controls.Add(btnAdr[i], i % 5,(int)Math.Floor((double)(i / 5)));
+                tableLayoutAddress.Controls.Add(btnAdr[i], i % 5, i / 5);
             }
 
             showFlyout(flyoutPanelConnection, menuBtnConnect, 5, 3);

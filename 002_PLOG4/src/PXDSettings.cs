@@ -50,7 +50,7 @@ namespace PLOG4 {
           case 0xFF: PPeak = "extreme (64 bar/s)"; break;;
           default:   PPeak = "# invalid"; break;
         }
-        Integral =  ((int)T.Data[6]).ToString(); 
+        Integral =  T.Data[6].ToString(); 
         Pdyn = "n/a";
         // From firmware 200 on, Tdyn is always "n/a".
         Tdyn = "n/a";

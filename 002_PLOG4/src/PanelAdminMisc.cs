@@ -218,7 +218,7 @@ namespace PLOG4
         private void btnEditReportTemplate_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             openTemplate.InitialDirectory = AppContext.BaseDirectory;
-            openTemplate.FileName = "Plog4.xlsx";
+            openTemplate.FileName = Utils.DefaultTemplateName;
             if (openTemplate.ShowDialog() == DialogResult.OK)
             {
                 btnEditReportTemplate.Text = openTemplate.FileName;

@@ -36,7 +36,7 @@ public partial class PanelDMUIgnitorTest : UserControl
         Program.Lang.translateXGridColumnCaptions(this.gridView2);
     }
 
-    private void btnClose_Click(object? sender, EventArgs e)
+    private void btnClose_Click(object sender, EventArgs e)
     {
         MForm.closePanel(this);
     }
@@ -166,7 +166,7 @@ public partial class PanelDMUIgnitorTest : UserControl
             Cursor = Cursors.Default;
     }
 
-    private void btnStartIgnTest_Click(object? sender, EventArgs e)
+    private void btnStartIgnTest_Click(object sender, EventArgs e)
     {
         try
         {

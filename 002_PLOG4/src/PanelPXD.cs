@@ -265,7 +265,7 @@ namespace PLOG4 {
 			UInt32 ID = ((uint)T.Data[1] << 16) + T.Data[2];
 			// Firmware is sent as the version times 100, so 215 is shown as "2.15".
 			string FW = (T.Data[3] / 100.0).ToString( "0.00" );
-			string Channel = ( (char)( 'A' + PxdIndex )).ToString() ?? "";
+			string Channel = ( (char)( 'A' + PxdIndex )).ToString();
 			labPXDInfo.Text = string.Format( "Sensor {0}: Serial Number {1}, Firmware V{2}", Channel, ID, FW );
 
 			// A raw value below 200 means a version below 2.00. This flag decides which settings
@@ -437,7 +437,6 @@ namespace PLOG4 {
 				showEditButtons( true );
 				btnStartStop.Visible = false;
 				btnLog.Visible = false;
-				btnLog.Visible = false;
 				break;
 			case "pagePressure":
 				showEditButtons( false );
@@ -527,10 +526,10 @@ namespace PLOG4 {
 				try {
 					Dev.connect();
 					Dev.startPXD( PxdIndex );
-					Telegram T = Dev.eraseStoredPXDData( PxdIndex );
+					Dev.eraseStoredPXDData( PxdIndex );
 					// Settings are read again after the erase so the alarm titles show the new
 					// counters.
-					T = Dev.readPXDSettings( PxdIndex );
+					Telegram T = Dev.readPXDSettings( PxdIndex );
 					setData( T, PxdIndex );
 					Dev.stopPXD();
 					Dev.disconnect();

@@ -193,7 +193,7 @@ namespace PLOG4
                             Excel.Document.Worksheets[1].Cells[Row + 3, Col].Value = Set.Pstat;
                             Excel.Document.Worksheets[1].Cells[Row + 6, Col].Value = Set.PBase;
                             Excel.Document.Worksheets[1].Cells[Row + 7, Col].Value = Set.PPeak;
-                            Excel.Document.Worksheets[1].Cells[Row + 8, Col].Value = Set.Integral.ToString();
+                            Excel.Document.Worksheets[1].Cells[Row + 8, Col].Value = Set.Integral;
                             Excel.Document.Worksheets[1].Cells[Row + 11, Col].Value = Set.Pdyn;
                             Excel.Document.Worksheets[1].Cells[Row + 12, Col].Value = Set.Tdyn;
 
@@ -354,7 +354,7 @@ namespace PLOG4
                         // Rows 0 and 1 hold user and time from initExcelDocument. Rows 3 and 4
                         // take SN and DUID, and fillExGuardSettings fills rows 5..13.
                         Excel.Document.Worksheets[0].Cells[3, 1].Value = Dev.readSN().ToString();
-                        Excel.Document.Worksheets[0].Cells[4, 1].Value = Dev.readDUID().ToString();
+                        Excel.Document.Worksheets[0].Cells[4, 1].Value = Dev.readDUID();
                     }));
                     fillExGuardSettings(5);
                 }

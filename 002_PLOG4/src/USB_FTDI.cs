@@ -72,7 +72,7 @@ namespace PLOG4
                     FStat = F.ReadFT232REEPROM(FEP);
                     if (FStat == FTD2XX_NET.FTDI.FT_STATUS.FT_OK)
                     {
-                        s = String.Format("{0},{1},{2}", FEP.Description, FEP.Cbus0.ToString(), FEP.Cbus1.ToString());
+                        s = String.Format("{0},{1},{2}", FEP.Description, FEP.Cbus0, FEP.Cbus1);
                     }
                     F.Close();
                     break;
@@ -107,7 +107,7 @@ namespace PLOG4
                         {
                             // Nodes with an empty description are skipped, usually ones already
                             // open elsewhere.
-                            if (n[k].Description.ToString().Length > 0)
+                            if (n[k].Description.Length > 0)
                             {
                                 String sPort;
                                 FStat = F.OpenByIndex(k);
